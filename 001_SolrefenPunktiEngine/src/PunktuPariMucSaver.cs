@@ -90,8 +90,8 @@ xy={CoordinatesPrint(y, x)}
 
 			// The label anchor moves to the measured point along the arrow's own axis only, then
 			// is pushed outward by the text offset.
-			decimal x = direction == Direction.Vertical ? uz.X : no.X;
-			decimal y = direction == Direction.Horizontal ? uz.Y : no.Y;
+			decimal x = direction == Direction.Horizontal ? uz.X : no.X;
+			decimal y = direction == Direction.Vertical ? uz.Y : no.Y;
 
 			var cp = _mucParams.BultaParam;
 			int angle = CalcAngle(direction, no, uz);

@@ -1254,4 +1254,171 @@ public class PunktiBaseParams : object, System.ComponentModel.INotifyPropertyCha
     }
 
 }
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Solrefen/Config")]
+public class PunktiCellParams : PunktiBaseParams {
+    
+    private decimal fontSizeField;
+    
+    private decimal textOffsetXField;
+    
+    private decimal textOffsetYField;
+    
+    /// <remarks/>
+    public decimal FontSize {
+        get {
+            return this.fontSizeField;
+        }
+        set {
+            this.fontSizeField = value;
+            this.RaisePropertyChanged("FontSize");
+        }
+    }
+    
+    /// <remarks/>
+    public decimal TextOffsetX {
+        get {
+            return this.textOffsetXField;
+        }
+        set {
+            this.textOffsetXField = value;
+            this.RaisePropertyChanged("TextOffsetX");
+        }
+    }
+    
+    /// <remarks/>
+    public decimal TextOffsetY {
+        get {
+            return this.textOffsetYField;
+        }
+        set {
+            this.textOffsetYField = value;
+            this.RaisePropertyChanged("TextOffsetY");
+        }
+    }
+
+    public virtual void InitDefaults(){
+        this.Rotation = 0M;
+        this.Level = 1;
+        this.Scale = 1M;
+        this.FontSize = 0.5M;
+        this.TextOffsetX = 0.5M;
+        this.TextOffsetY = 0.5M;
+    }
+
+    public override void CopyFrom(PunktiBaseParams baseParam){
+        base.CopyFrom(baseParam);
+        PunktiCellParams f = baseParam as PunktiCellParams;
+        if (f == null)
+            return;
+        this.FontSize = f.FontSize;
+        this.TextOffsetX = f.TextOffsetX;
+        this.TextOffsetY = f.TextOffsetY;
+    }
+
+    public override bool Equals(object obj)
+    {
+        PunktiCellParams f = obj as PunktiCellParams;
+        if (f == null)
+            return false;
+        return base.Equals(f)
+            && f.FontSize == this.FontSize
+            && f.TextOffsetX == this.TextOffsetX
+            && f.TextOffsetY == this.TextOffsetY;
+    }
+
+    public override int GetHashCode()
+    {
+        return base.GetHashCode();
+    }
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Solrefen/Config")]
+public class PunktiBultaParam : PunktiBaseParams {
+    
+    public PunktiBultaParam() {
+        this.Scale = 1M;
+    }
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Solrefen/Config")]
+public class PunktiBultaTextParam : PunktiCellParams {
+    
+    private int colourField;
+    
+    private string labelField;
+    
+    /// <remarks/>
+    public int Colour {
+        get {
+            return this.colourField;
+        }
+        set {
+            this.colourField = value;
+            this.RaisePropertyChanged("Colour");
+        }
+    }
+    
+    /// <remarks/>
+    public string Label {
+        get {
+            return this.labelField;
+        }
+        set {
+            this.labelField = value;
+            this.RaisePropertyChanged("Label");
+        }
+    }
+
+    /// <summary>
+    /// The name of the text style that the script makes active; empty when none is set.
+    /// </summary>
+    public string LabelAsString(){
+        return this.Label ?? string.Empty;
+    }
+
+    public override void InitDefaults(){
+        base.InitDefaults();
+        this.Label = "Standard";
+    }
+
+    public override void CopyFrom(PunktiBaseParams baseParam){
+        base.CopyFrom(baseParam);
+        PunktiBultaTextParam f = baseParam as PunktiBultaTextParam;
+        if (f == null)
+            return;
+        this.Colour = f.Colour;
+        this.Label = f.Label;
+    }
+
+    public override bool Equals(object obj)
+    {
+        PunktiBultaTextParam f = obj as PunktiBultaTextParam;
+        if (f == null)
+            return false;
+        return base.Equals(f)
+            && f.Colour == this.Colour
+            && f.Label == this.Label;
+    }
+
+    public override int GetHashCode()
+    {
+        return base.GetHashCode();
+    }
+}
 }

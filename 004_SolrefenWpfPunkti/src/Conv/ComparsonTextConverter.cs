@@ -13,9 +13,9 @@ namespace Solrefen.Wpf.Punkti.Conv {
         /// use.
         /// </summary>
         private static Dictionary<ComparsionResult, String> CTexts { get; } = new Dictionary<ComparsionResult, String> {
-            {ComparsionResult.Ok, Resources.Comparsion_Ok},
-            {ComparsionResult.SelectedMeasureMissingOrg, Resources.Comparsion_MissingMeasure},
-            {ComparsionResult.OrgMeasureMissingSelected, Resources.Comparsion_MissingOrig}
+            {ComparsionResult.IrOk, Resources.Comparsion_Ok},
+            {ComparsionResult.MissingMerijums, Resources.Comparsion_MissingMeasure},
+            {ComparsionResult.MissingSource, Resources.Comparsion_MissingOrig}
         };
 
         public Object Convert(Object value, Type targetType, Object parameter, CultureInfo culture) {

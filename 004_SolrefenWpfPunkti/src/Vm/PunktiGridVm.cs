@@ -11,10 +11,11 @@ namespace Solrefen.Wpf.Punkti.Vm {
         public string PanelContent { get; set; }
 
         public void InitPunkti(string fileContent) {
-            // Old points are removed first, so loading a second file replaces the list instead of
-            // appending.
+            // The file is parsed before the old points are removed, so a parse exception keeps them;
+            // loading a second file replaces the list instead of appending.
+            Punkts[] punkti = new PunktiParser().ParsePunkti(fileContent);
             ClearItems();
-            foreach (Punkts punkts in new PunktiParser().ParsePunkti(fileContent))
+            foreach (Punkts punkts in punkti)
                 Add(punkts);
             // The text is stored only after parsing has gone through, so a parse exception leaves
             // PanelContent unchanged.

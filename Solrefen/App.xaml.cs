@@ -1,0 +1,6 @@
+using System.Windows;
+
+namespace Solrefen {
+    public partial class App : Application {
+    }
+}
