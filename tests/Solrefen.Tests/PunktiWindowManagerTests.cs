@@ -32,7 +32,7 @@ namespace Solrefen.Tests {
 
         public void Dispose() { Directory.Delete(_dir, true); }
 
-        public void DisplayMessage(String message, String caption = null, ErrorLevel level = ErrorLevel._Info, Exception exception = null) { _messages.Add(message); }
+        void IInterfaceProvider.DisplayMessage(String message, String caption, ErrorLevel level, Exception exception) { _messages.Add(message); }
 
         private Func<String> File(String name, String content) {
             String path = Path.Combine(_dir, name);
