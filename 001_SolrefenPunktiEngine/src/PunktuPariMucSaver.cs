@@ -61,7 +61,7 @@ namespace Solrefen.Punkti.Engine
 
 			// Y is printed first, so the script receives coordinates as Y,X.
 			var xy = CoordinatesPrint(celle.Y, celle.X);
-			sb.Append($@"AA={cp.Rotation}
+			sb.Append($@"AA={DecToString(cp.Rotation)}
 AS={DecToString(cp.Scale)}
 AC={cp.Code}
 place cell
@@ -71,7 +71,7 @@ xy={xy}
 			decimal x = celle.X + cp.TextOffsetX;
 			decimal y = celle.Y + cp.TextOffsetY;
 
-			sb.Append($@"AA={cp.Rotation}
+			sb.Append($@"AA={DecToString(cp.Rotation)}
 TX={DecToString(cp.FontSize)}
 AS={DecToString(cp.Scale)}
 CO=0
@@ -123,7 +123,7 @@ xy={xy}
 ");
 
 			var bt = _mucParams.BultaTextParam;
-			sb.Append($@"AA={bt.Rotation}
+			sb.Append($@"AA={DecToString(bt.Rotation)}
 TX={DecToString(bt.FontSize)}
 textstyle active {bt.LabelAsString()}
 LV={bt.Level}

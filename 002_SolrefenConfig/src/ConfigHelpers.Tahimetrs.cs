@@ -228,6 +228,21 @@ namespace Solrefen.Config
             RaisePropertyChanged(null);
         }
 
+        public override bool Equals(object obj) {
+            var o = obj as KovFaili;
+            return o != null
+                && o.kovhr_inp == this.kovhr_inp
+                && o.kovhr_oun == this.kovhr_oun
+                && o.kovhr_oup == this.kovhr_oup
+                && o.kovvr_inp == this.kovvr_inp
+                && o.kovvr_oun == this.kovvr_oun
+                && o.kovvr_oup == this.kovvr_oup;
+        }
+
+        public override int GetHashCode() {
+            return base.GetHashCode();
+        }
+
         public override string ToString() {
             var sb = new StringBuilder();
             sb.AppendFormat("kovhr_inp: {0}\n", kovhr_inp);

@@ -132,5 +132,19 @@ namespace Solrefen.Tests {
             Assert.Equal(source, target);
             Assert.NotSame(source.MerogaVeids, target.MerogaVeids);
         }
+
+        [Fact]
+        public void Tahimetrs_CopyWithKov1On_EqualsItsSource_AndOneChangedKovrhFlagMakesThemDiffer() {
+            var source = Tahimetrs();
+            source.kov1 = true;
+            source.kovrhFaili.kovvr_oup = true;
+            var copy = Tahimetrs();
+
+            copy.FillFrom(source);
+
+            Assert.Equal(source, copy);
+            copy.kovrhFaili.kovhr_oun = true;
+            Assert.NotEqual(source, copy);
+        }
     }
 }

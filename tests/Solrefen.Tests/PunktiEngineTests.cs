@@ -33,10 +33,11 @@ namespace Solrefen.Tests
 			return new PunktiComparer(epsilon ?? new Epsilon()).Compare(orig, merijumi);
 		}
 
-		private string SaveMuc(PunktuParis[] pari)
+		private string SaveMuc(PunktuParis[] pari, Action<Solrefen.Config.Punkti> change = null)
 		{
 			var parametri = new Solrefen.Config.Punkti();
 			parametri.CreateMissingStructures();
+			change?.Invoke(parametri);
 			new PunktuPariMucSaver().Save(_file, pari, parametri);
 			return File.ReadAllText(_file).Replace("\r\n", "\n");
 		}
@@ -134,6 +135,21 @@ namespace Solrefen.Tests
 			Assert.Contains("AA=90\nLV=1\nAS=1\nAC=C_V_BULTA\nplace cell\nxy=200,100\n", script);
 			Assert.Contains("place text\n-0.03\nxy=199.47,100\n", script);
 			Assert.EndsWith("echo\nreset\n\n", script);
+		}
+
+		[Fact]
+		public void Muc_FractionalRotationsKeepADotInACommaCulture()
+		{
+			CultureInfo.CurrentCulture = new CultureInfo("lv-LV");
+
+			var script = SaveMuc(Compare(new[] {P("P1", 100m, 200m, 0m)}, new[] {P("M1", 100.05m, 200m, 0m)}), parametri =>
+			{
+				parametri.CellParamProjekts.Rotation = 12.5m;
+				parametri.BultaTextParam.Rotation = 7.5m;
+			});
+
+			Assert.Contains("AA=12.5\nAS=1\nAC=C_PROJ_P\n", script);
+			Assert.Contains("AA=7.5\nTX=", script);
 		}
 
 		[Fact]
