@@ -726,7 +726,7 @@ public class Konfiguracija : object, System.ComponentModel.INotifyPropertyChange
         }
     }
     
-    public bool IsDirty => this.Nivelieris?.IsDirty ?? this.Tahimetrs?.IsDirty ?? false;
+    public bool IsDirty => (this.Nivelieris?.IsDirty ?? false) || (this.Tahimetrs?.IsDirty ?? false);
 
     public void FillFrom(Konfiguracija k)
     {
@@ -1133,6 +1133,7 @@ public class KonfiguracijaGuiInfo : object, System.ComponentModel.INotifyPropert
         this.NeaktivaFonaKrasa = k.NeaktivaFonaKrasa;
         this.NeaktivaTekstaKrasa = k.NeaktivaTekstaKrasa;
         this.LabelFonaKrasa = k.LabelFonaKrasa;
+        this.LinijasKrasa = k.LinijasKrasa;
         this.LabelTekstaKrasa = k.LabelTekstaKrasa;
         this.LabeluSelectedFonaKrasa = k.LabeluSelectedFonaKrasa;
         this.LabeluSelectedTekstaKrasa = k.LabeluSelectedTekstaKrasa;

@@ -790,13 +790,13 @@ namespace Solrefen.Config
             }
         }
 
-        public bool Voup { get { return kov1 && kovrhFaili.kovhr_oun; } }
+        public bool Voup { get { return kov1 && kovrhFaili.kovvr_oup; } }
 
         public bool Voun { get { return kov1 && kovrhFaili.kovvr_oun; } }
 
-        public bool Houn { get { return kov1 && kovrhFaili.kovhr_inp; } }
+        public bool Houn { get { return kov1 && kovrhFaili.kovhr_oun; } }
 
-        public bool Houp { get { return kov1 && kovrhFaili.kovvr_inp; } }
+        public bool Houp { get { return kov1 && kovrhFaili.kovhr_oup; } }
 
         public string LastUsedDir {
             get {

@@ -184,6 +184,7 @@ namespace Solrefen.Config {
             this.xy2bl_zime = k.xy2bl_zime;
             this.xy2bl_arAugstumiem = k.xy2bl_arAugstumiem;
             this.xy2bl_veids = k.xy2bl_veids;
+            this.xy2bl_geoids = k.xy2bl_geoids;
         }
 
         public override bool Equals(object obj)
@@ -201,7 +202,8 @@ namespace Solrefen.Config {
                 this.xy2bl_lastXyz == p.xy2bl_lastXyz && 
                 this.xy2bl_zime == p.xy2bl_zime && 
                 this.xy2bl_arAugstumiem == p.xy2bl_arAugstumiem &&
-                this.xy2bl_veids == p.xy2bl_veids;
+                this.xy2bl_veids == p.xy2bl_veids &&
+                this.xy2bl_geoids == p.xy2bl_geoids;
         }
         public override int GetHashCode()
         {

@@ -62,7 +62,7 @@ namespace MiroRen.Sec
 		public string CryptDES(string teksts, string parole)
 		{
 			if (teksts == null || parole == null) return null;
-			return Convert.ToBase64String(CryptDES(ASCII.GetBytes(teksts), parole));
+			return Convert.ToBase64String(CryptDES(Encoding.UTF8.GetBytes(teksts), parole));
 		}
 
 		/// <summary>
@@ -74,7 +74,7 @@ namespace MiroRen.Sec
 		public string DecryptDES(string hash, string parole)
 		{
 			if (hash == null || parole == null) return null;
-			return ASCII.GetString(DecryptDES(Convert.FromBase64String(hash), parole));
+			return Encoding.UTF8.GetString(DecryptDES(Convert.FromBase64String(hash), parole));
 		}
 
 		/// <summary>

@@ -146,5 +146,42 @@ namespace Solrefen.Tests {
             copy.kovrhFaili.kovhr_oun = true;
             Assert.NotEqual(source, copy);
         }
+
+        [Fact]
+        public void Tahimetrs_OutputFlagsReadTheirOwnKovrhOptions_OnlyWithKov1() {
+            var tahimetrs = Tahimetrs();
+            tahimetrs.kovrhFaili.kovvr_oup = true;
+            tahimetrs.kovrhFaili.kovhr_oup = true;
+            tahimetrs.kovrhFaili.kovhr_inp = true;
+
+            Assert.False(tahimetrs.Voup);
+            tahimetrs.kov1 = true;
+            Assert.Equal(new[] { true, false, false, true }, new[] { tahimetrs.Voup, tahimetrs.Voun, tahimetrs.Houn, tahimetrs.Houp });
+        }
+
+        [Fact]
+        public void Transform_FillFrom_CopiesTheGeoid_AndEqualsSeesADifferentGeoid() {
+            var source = new KonfiguracijaTransform { xy2bl_geoids = "LV14", xy2bl_lastXyz = "a.xyz" };
+            var copy = new KonfiguracijaTransform();
+
+            copy.FillFrom(source);
+
+            Assert.Equal("LV14", copy.xy2bl_geoids);
+            Assert.Equal(source, copy);
+            copy.xy2bl_geoids = "TOPO";
+            Assert.NotEqual(source, copy);
+        }
+
+        [Fact]
+        public void Konfiguracija_IsDirtyWhenEitherSectionIs() {
+            var konfiguracija = new Konfiguracija { Tahimetrs = new KonfiguracijaTahimetrs(), Nivelieris = new KonfiguracijaNivelieris() };
+
+            konfiguracija.Tahimetrs.IsDirty = true;
+            Assert.True(konfiguracija.IsDirty);
+            konfiguracija.ClearIsDirty();
+            Assert.False(konfiguracija.IsDirty);
+            konfiguracija.Nivelieris.IsDirty = true;
+            Assert.True(konfiguracija.IsDirty);
+        }
     }
 }

@@ -27,6 +27,8 @@ namespace Solrefen.Tests
 
 			Assert.NotEqual(teksts, sifrets);
 			Assert.Equal(teksts, _kriptesana.DecryptText(sifrets, "parole"));
+			Assert.Equal("Ābele ķēdē", _kriptesana.DecryptText(_kriptesana.CryptText("Ābele ķēdē", "parole"), "parole"));
+			Assert.Equal("Punktu saraksts", _kriptesana.DecryptText("pNQZgKzg0B2E8tAvCqLxIw==", "parole"));
 		}
 
 		[Fact]

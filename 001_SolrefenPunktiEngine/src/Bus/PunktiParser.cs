@@ -26,7 +26,7 @@ namespace Solrefen.Punkti.Engine.Bus
 				string decChar = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.Replace(".", "\\.").Replace(",", "\\,");
 				// Each line needs a non-blank point number and three numbers separated by
 				// whitespace.
-				string ptrn = @"^\s*(?<pn>[^\s]+)\s+(?<x>-?\d*\.?\d*)\s+(?<y>-?\d*\.?\d*)\s+(?<z>-?\d*\.?\d*)\s*$";
+				string ptrn = @"^\s*(?<pn>[^\s]+)\s+(?<x>-?(?:\d+\.?\d*|\.\d+))\s+(?<y>-?(?:\d+\.?\d*|\.\d+))\s+(?<z>-?(?:\d+\.?\d*|\.\d+))\s*$";
 				ptrn = ptrn.Replace(@"\.", decChar);
 
 				return _rex = new Regex(ptrn, RegexOptions.Singleline);
