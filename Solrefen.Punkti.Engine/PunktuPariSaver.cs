@@ -14,7 +14,7 @@ namespace Solrefen.Punkti.Engine
 		/// The current culture's list separator joins the fields, so the column delimiter follows
 		/// the machine's regional settings.
 		/// </summary>
-		private readonly string _decimalSeparator = CultureInfo.CurrentCulture.TextInfo.ListSeparator;
+		private readonly string _listSeparator = CultureInfo.CurrentCulture.TextInfo.ListSeparator;
 
 		/// <summary>
 		/// The file is overwritten; the header row is written before any data row.
@@ -23,25 +23,25 @@ namespace Solrefen.Punkti.Engine
 		{
 			using(var of = new StreamWriter(fileName, false, Encoding.UTF8))
 			{
-				var sb = new List<string>();
+				var rinda = new List<string>();
 
-				PrepareHeader(sb);
+				PrepareHeader(rinda);
 
-				PrintOut(of, sb);
+				PrintOut(of, rinda);
 
 				foreach(var paris in pari)
 				{
-					sb.Clear();
-					PrepareLine(sb, paris);
+					rinda.Clear();
+					PrepareLine(rinda, paris);
 
-					PrintOut(of, sb);
+					PrintOut(of, rinda);
 				}
 			}
 		}
 
-		private void PrintOut(StreamWriter of, List<string> sb)
+		private void PrintOut(StreamWriter of, List<string> rinda)
 		{
-			of.WriteLine(string.Join(_decimalSeparator, sb));
+			of.WriteLine(string.Join(_listSeparator, rinda));
 		}
 
 		private static void PrepareHeader(List<string> rinda)
@@ -64,16 +64,16 @@ namespace Solrefen.Punkti.Engine
 		}
 
 
-		private static void PrepareLine(List<string> sb, PunktuParis paris)
+		private static void PrepareLine(List<string> rinda, PunktuParis paris)
 		{
 			// The status is written as its integer value.
-			sb.Add(((int)paris.PunktuStatuss).ToString());
-			PreparePunkts(sb, paris.OrigPunkts);
-			PreparePunkts(sb, paris.MerijumaPunkts);
+			rinda.Add(((int)paris.PunktuStatuss).ToString());
+			PreparePunkts(rinda, paris.OrigPunkts);
+			PreparePunkts(rinda, paris.MerijumaPunkts);
 
-			sb.Add(Conv(paris.DeltaX));
-			sb.Add(Conv(paris.DeltaY));
-			sb.Add(Conv(paris.DeltaZ));
+			rinda.Add(Conv(paris.DeltaX));
+			rinda.Add(Conv(paris.DeltaY));
+			rinda.Add(Conv(paris.DeltaZ));
 		}
 
 		/// <summary>
@@ -82,19 +82,19 @@ namespace Solrefen.Punkti.Engine
 		/// </summary>
 		private static string Conv(decimal? val) => (val == null) ? "" : val.ToString();
 
-		private static void PreparePunkts(List<string> sb, Punkts punkts)
+		private static void PreparePunkts(List<string> rinda, Punkts punkts)
 		{
 			if(punkts == null)
 			{
 				// Four blanks keep the columns aligned when one side of the pair is absent.
-				sb.Add(""); sb.Add(""); sb.Add(""); sb.Add("");
+				rinda.Add(""); rinda.Add(""); rinda.Add(""); rinda.Add("");
 				return;
 			}
 
-			sb.Add(punkts.PunktaNr);
-			sb.Add(punkts.X.ToString());
-			sb.Add(punkts.Y.ToString());
-			sb.Add(punkts.Z.ToString());
+			rinda.Add(punkts.PunktaNr);
+			rinda.Add(punkts.X.ToString());
+			rinda.Add(punkts.Y.ToString());
+			rinda.Add(punkts.Z.ToString());
 		}
 	}
 }
