@@ -124,8 +124,8 @@ public class Izvade : object, System.ComponentModel.INotifyPropertyChanged {
     
     public void FillFrom(Izvade from)
     {
-        this.izvadesFormats = from.izvadesFormats ?? "NONE";
-        this.izvadesVeids = from.izvadesVeids ?? "NONE";
+        this.izvadesFormats = from.izvadesFormats ?? IzvadesFormatsNone;
+        this.izvadesVeids = from.izvadesVeids ?? IzvadeNone;
     }
     
     public override bool Equals(object obj)
@@ -293,10 +293,9 @@ public class KonfiguracijaGPS : object, System.ComponentModel.INotifyPropertyCha
 
     public override bool Equals(object obj)
     {
-        KonfiguracijaGPS k = obj as KonfiguracijaGPS;
-        if (k == null)
+        KonfiguracijaGPS o = obj as KonfiguracijaGPS;
+        if (o == null)
             return false;
-        KonfiguracijaGPS o = k;
         return this.citiParametri.Equals(o.citiParametri)
             && this.parskataLauki.Equals(o.parskataLauki)
             && this.codeTable == o.codeTable
@@ -752,7 +751,7 @@ public class Konfiguracija : object, System.ComponentModel.INotifyPropertyChange
         if (this.GuiInfo == null)
             this.GuiInfo = new KonfiguracijaGuiInfo();
         if (this.Punkti == null)
-            this.Punkti = new Solrefen.Config.Punkti();
+            this.Punkti = new Punkti();
 
         this.GPS.CreateMissingStructures();
         this.Tahimetrs.CreateMissingStructures();

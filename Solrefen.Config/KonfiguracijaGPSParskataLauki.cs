@@ -184,17 +184,16 @@ namespace Solrefen.Config
             var o = obj as KonfiguracijaGPSParskataLauki;
             if (o != null)
             {
-                var other = o;
-                return xNorthing == other.xNorthing && yEasting == other.yEasting && hNr == other.hNr && kods == other.kods && xvKvk == other.xvKvk && yvKvk == other.yvKvk && hNrvKvk == other.hNrvKvk && hEl == other.hEl && hElVKvK == other.hElVKvK;
+                return xNorthing == o.xNorthing && yEasting == o.yEasting && hNr == o.hNr && kods == o.kods && xvKvk == o.xvKvk && yvKvk == o.yvKvk && hNrvKvk == o.hNrvKvk && hEl == o.hEl && hElVKvK == o.hElVKvK;
             }
             return false;
         }
 
         public override int GetHashCode()
         {
-            return (int)xNorthing.GetHashCode() / 8 + (int) yEasting.GetHashCode() / 8 + (int) hNr.GetHashCode() / 8 +
-                   (int)kods.GetHashCode() / 8 + (int)xvKvk.GetHashCode() / 8 + (int)yvKvk.GetHashCode() / 8 +
-                   (int)hNrvKvk.GetHashCode() / 8 + (int)hEl.GetHashCode() / 8 + (int)hElVKvK.GetHashCode() / 8;
+            return xNorthing.GetHashCode() / 8 + yEasting.GetHashCode() / 8 + hNr.GetHashCode() / 8 +
+                   kods.GetHashCode() / 8 + xvKvk.GetHashCode() / 8 + yvKvk.GetHashCode() / 8 +
+                   hNrvKvk.GetHashCode() / 8 + hEl.GetHashCode() / 8 + hElVKvK.GetHashCode() / 8;
         }
     }
 

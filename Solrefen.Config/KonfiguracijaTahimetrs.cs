@@ -1,15 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.IO;
-using System.Reflection;
 using System.Text;
-using System.Runtime.CompilerServices;
-using Solrefen;
-using System.Windows;
 using Solrefen.Language;
 using NLog;
-using System.Xml.Serialization;
-using System.Xml;
 
 namespace Solrefen.Config
 {
@@ -81,25 +75,25 @@ namespace Solrefen.Config
 
         public void CreateMissingStructures() {
             if (BultaParam == null) {
-                BultaParam = new Solrefen.Config.PunktiBultaParam();
+                BultaParam = new PunktiBultaParam();
                 BultaParam.Code = "C_V_BULTA";
                 BultaParam.Level = 1;
             }
 
             if (CellParamProjekts == null) {
-                CellParamProjekts = new Solrefen.Config.PunktiCellParams();
+                CellParamProjekts = new PunktiCellParams();
                 CellParamProjekts.InitDefaults();
                 CellParamProjekts.Code = "C_PROJ_P";
             }
 
             if (ProjCellParamUzmerits == null) {
-                ProjCellParamUzmerits = new Solrefen.Config.PunktiCellParams();
+                ProjCellParamUzmerits = new PunktiCellParams();
                 ProjCellParamUzmerits.InitDefaults();
                 ProjCellParamUzmerits.Code = "C_UZM_P";
             }
 
             if (BultaTextParam == null) {
-                BultaTextParam = new Solrefen.Config.PunktiBultaTextParam();
+                BultaTextParam = new PunktiBultaTextParam();
                 BultaTextParam.InitDefaults();
             }
         }
@@ -412,7 +406,7 @@ namespace Solrefen.Config
             this.radField = 6386825d;
             this.lietotPrizmasConstField = false;
             this.prizmasKonstField = -60d;
-            this.lastUsedIndexField = ((int)(0));
+            this.lastUsedIndexField = 0;
             this.horizontalaPrecizitateField = DefHorizontalaPrecizitate;
             this.vertikalaPrecizitateField = DefVertikalaPrecizitate;
             this.lenkuVertikalaKonstanteField = DefLenkuVertikalaKonstante;

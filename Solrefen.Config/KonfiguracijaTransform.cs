@@ -194,7 +194,7 @@ namespace Solrefen.Config {
                 return false;
             }
 
-            var p = ((KonfiguracijaTransform)obj);
+            var p = (KonfiguracijaTransform)obj;
             return this.xyz2blh_lastBlh == p.xyz2blh_lastBlh && 
                 this.xyz2blh_lastXyz == p.xyz2blh_lastXyz && 
                 this.xyz2blh_zime == p.xyz2blh_zime && 
