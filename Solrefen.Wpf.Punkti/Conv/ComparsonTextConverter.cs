@@ -21,8 +21,8 @@ namespace Solrefen.Wpf.Punkti.Conv {
         public Object Convert(Object value, Type targetType, Object parameter, CultureInfo culture) {
             // Any other input or target type gives null, so the cell shows no text.
             if (value is ComparsionResult r && targetType == typeof(String)) {
-                if (CTexts.TryGetValue(r, out String tres))
-                    return tres;
+                if (CTexts.TryGetValue(r, out String text))
+                    return text;
                 // Values missing from the map also show as empty.
                 return null;
             }

@@ -16,7 +16,7 @@ namespace Solrefen.Wpf.Punkti.Vm {
             set {
                 // A cleared field comes back as null and is stored as 0.1 instead, so the model
                 // never holds a missing tolerance.
-                Model.EpsilonX = value ?? 0.1m;
+                Model.EpsilonX = value ?? Epsilon.DefaultEpsilonX;
                 RefreshDataChanged();
             }
         }
@@ -24,7 +24,7 @@ namespace Solrefen.Wpf.Punkti.Vm {
         public decimal? EpsilonY {
             get { return Model.EpsilonY; }
             set {
-                Model.EpsilonY = value ?? 0.1m;
+                Model.EpsilonY = value ?? Epsilon.DefaultEpsilonY;
                 RefreshDataChanged();
             }
         }
@@ -32,7 +32,7 @@ namespace Solrefen.Wpf.Punkti.Vm {
         public decimal? EpsilonZ {
             get { return Model.EpsilonZ; }
             set {
-                Model.EpsilonZ = value ?? 0.1m;
+                Model.EpsilonZ = value ?? Epsilon.DefaultEpsilonZ;
                 RefreshDataChanged();
             }
         }

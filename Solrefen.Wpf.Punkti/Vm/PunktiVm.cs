@@ -94,7 +94,7 @@ namespace Solrefen.Wpf.Punkti.Vm {
 
         public void ProcessFiles() { Run(() => Rezultati = new PunktiComparer(Epsilon.Model).Compare(OriginalPunkti, MerijumiPunkti)); }
 
-        public void PrintOuteResults() {
+        public void PrintOutResults() {
             Run(() => {
                 String fileName = Path.ChangeExtension(MerijumiFile, ".csv");
                 new PunktuPariSaver().Save(fileName, Rezultati);

@@ -51,7 +51,7 @@ namespace Solrefen.Wpf.Punkti.Vm {
             // The null-conditional keeps CanExecute false, not throwing, when no PunktiVm is
             // active.
             ProcessCommand = new RelayCommand(o => AktDoc.ProcessFiles(), o => AktDoc?.CanProcess ?? false);
-            IzvaditRezultatusCommand = new RelayCommand(o => AktDoc.PrintOuteResults(), o => TopIsPunktiVm && AktDoc.RezultatiReady);
+            IzvaditRezultatusCommand = new RelayCommand(o => AktDoc.PrintOutResults(), o => TopIsPunktiVm && AktDoc.RezultatiReady);
             CreateMucCommand = new RelayCommand(o => AktDoc.CreateMucFile(), o => TopIsPunktiVm && AktDoc.RezultatiReady);
         }
 
